@@ -1,0 +1,14 @@
+using System;
+using System.Data.SqlClient;
+using BingMapProjectBetaVersion.Admin;
+
+namespace BingMapProjectBetaVersion.Admin
+{
+    public partial class LoginUI : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            
+        }
+    }
+}
