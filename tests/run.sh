@@ -15,11 +15,29 @@ check() { # a name, then a command that must succeed
     if "${@:2}"; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $1"; fi
 }
 has() { grep -qF -- "$1" <<< "$page"; }
+lacks() { ! has "$1"; }
 
 page=$(curl -sf $url/Admin/LoginUI.aspx)
 check "login page answers with its form" has 'action="LoginUI.aspx" id="form1"'
 page=$(curl -sf $url/Admin/AdminUI.aspx)
 check "admin page answers with its form" has 'action="AdminUI.aspx" id="form1"'
+
+jar=.run/cookies; rm -f $jar
+field() { grep -o "id=\"$1\" value=\"[^\"]*" <<< "$page" | cut -d'"' -f4; }
+post() { # posts the map page back with these fields, following its redirect
+    page=$(curl -sfL -b $jar -c $jar $url/DefaultU.aspx --data-urlencode "__VIEWSTATE=$(field __VIEWSTATE)" \
+        --data-urlencode "__EVENTVALIDATION=$(field __EVENTVALIDATION)" -d "$1")
+}
+page=$(curl -sf -b $jar -c $jar $url/DefaultU.aspx)
+check "map page loads the maps script" has 'src="/stubs/gmap2.js"'
+check "a click on the map puts a marker and a bubble" has "map.openInfoWindow(latlng, document.createTextNode(latlng.lat()+';'+latlng.lng()));"
+post lookup.x=1\&lookup.y=1
+check "look-up writes the nine points" has 'pointX[0] = 37.44624;pointY[0] = -122.11544;pointX[1]'
+check "look-up has every point" has 'pointX[8] = 37.44474;pointY[8] = -122.12591;        for (var i = 0; i < pointX.length; i++)'
+check "look-up marks the data point" has 'var marker = new GMarker(newlatlng)'
+check "look-up leaves the bubble" lacks 'openInfoWindow'
+post lookup.x=1\&lookup.y=1
+check "look-up again brings the bubble back" has 'openInfoWindow'
 
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]

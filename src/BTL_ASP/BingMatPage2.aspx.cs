@@ -148,10 +148,10 @@ namespace BingMapProjectBetaVersion
 
             }
 
-            string script33 = @"        for (var i = 0; i < 10; i++) {
+            string script33 = @"        for (var i = 0; i < pointX.length; i++) {
                                                     if (((parseFloat(pointX[i].toString()) <= (lat + latOffset)) && (parseFloat(pointX[i].toString()) >= (lat - latOffset))) && ((parseFloat(pointY[i].toString()) <= (lon + lonOffset)) && (parseFloat(pointY[i].toString()) >= (lon - lonOffset)))) {
                                                         var newlatlng = new GLatLng(pointX[i],pointY[i]);
-                                                        var marker = new GMarker(latlng)
+                                                        var marker = new GMarker(newlatlng)
                                                         map.addOverlay(marker);
                                                     }
                                                 }";
@@ -172,7 +172,7 @@ namespace BingMapProjectBetaVersion
             string check = Session["CheckLookup"] as string;
             if (check != "" && check != null)
             {
-                scriptTotal = line + script3 + script33 + script3End + script4;
+                scriptTotal = line + script3 + temp + script33 + script3End + script4;
             }
             else
                 //...else
