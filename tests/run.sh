@@ -16,6 +16,8 @@ check() { # a name, then a command that must succeed
 }
 has() { grep -qF -- "$1" <<< "$page"; }
 lacks() { ! has "$1"; }
+shows() { for id; do has "id=\"$id\"" || return; done; }
+hides() { for id; do lacks "id=\"$id\"" || return; done; }
 
 page=$(curl -sf $url/Admin/LoginUI.aspx)
 check "login page answers with its form" has 'action="LoginUI.aspx" id="form1"'
@@ -38,6 +40,22 @@ check "look-up marks the data point" has 'var marker = new GMarker(newlatlng)'
 check "look-up leaves the bubble" lacks 'openInfoWindow'
 post lookup.x=1\&lookup.y=1
 check "look-up again brings the bubble back" has 'openInfoWindow'
+
+tabs() { shows pn_tabmenu$2 pn_tabmenu$1_hover && hides pn_tabmenu$1 pn_tabmenu$2_hover && $3 pnFootertd; }
+check "tt is the chosen tab at first" tabs tt td hides
+post td.x=1\&td.y=1
+check "td shows its tab and footer" tabs td tt shows
+post tt.x=1\&tt.y=1
+check "tt brings its tab back" tabs tt td hides
+only() { [ "$(grep -c '<h3>' <<< "$page")" = 1 ] && has "<h3>$1</h3>"; }
+post __EVENTTARGET=lbtnHuongDan2
+check "the guide link shows only the guide" only 'Hướng dẫn'
+post __EVENTTARGET=lbtnLienHe2
+check "the contact link shows only the contact" only 'Liên hệ'
+post __EVENTTARGET=lbtnDiDong2
+check "the mobile link shows only the mobile panel" only 'Di động'
+post __EVENTTARGET=lbtnDuongDi2
+check "the route link shows none of them" lacks '<h3>'
 
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]

@@ -12,6 +12,11 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <% pn_tabmenutt.Visible = pn_tabmenutd_hover.Visible = pnFootertd.Visible = "td".Equals(Session["MenuTab"]);
+           pn_tabmenutt_hover.Visible = pn_tabmenutd.Visible = !pnFootertd.Visible;
+           tabhuongdan.Visible = "huongdan".Equals(Session["LeftMenu"]);
+           tablienhe.Visible = "lienhe".Equals(Session["LeftMenu"]);
+           tabdidong.Visible = "didong".Equals(Session["LeftMenu"]); %>
         <asp:Panel ID="pn_tabmenutt" runat="server"><asp:ImageButton ID="tt" runat="server" AlternateText="Thông tin" OnClick="tt_Click" /></asp:Panel>
         <asp:Panel ID="pn_tabmenutt_hover" runat="server"><asp:ImageButton ID="tt_hover" runat="server" AlternateText="Thông tin" /></asp:Panel>
         <asp:Panel ID="pn_tabmenutd" runat="server"><asp:ImageButton ID="td" runat="server" AlternateText="Tìm đường" OnClick="td_Click" /></asp:Panel>
