@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
-# Builds and starts the site the README's way, checks each job against the served pages, then stops it.
+# Builds and starts the site the README's way, under a culture that writes decimals with a comma,
+# checks each job against the served pages, then stops it.
 cd "$(dirname "$0")/.."
 mkdir -p .run
-./start.sh > .run/site.log 2>&1 & site=$!
+LC_ALL=de_DE.UTF-8 ./start.sh > .run/site.log 2>&1 & site=$!
 trap 'kill $site' EXIT
 url=http://127.0.0.1:8080/BTL_ASP
 for i in $(seq 180); do

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Web;
 using System.Web.UI;
@@ -143,8 +144,8 @@ namespace BingMapProjectBetaVersion
             //Start code c#
             for (int i = 0; i < _Point.Count(); i++)
             {
-                temp += strPointX + i + "] = " + _Point[i].X + ";";
-                temp += strPointY + i + "] = " + _Point[i].Y + ";";
+                temp += strPointX + i + "] = " + _Point[i].X.ToString(CultureInfo.InvariantCulture) + ";";
+                temp += strPointY + i + "] = " + _Point[i].Y.ToString(CultureInfo.InvariantCulture) + ";";
 
             }
 
