@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="BingMatPage2.aspx.cs" Inherits="BingMapProjectBetaVersion.Default" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DefaultU.aspx.cs" Inherits="BingMapProjectBetaVersion.Default" %>
 <%@ Register TagPrefix="uc" TagName="huongdan" Src="~/website_MELVANIA/Tabhuongdan.ascx" %>
 <%@ Register TagPrefix="uc" TagName="lienhe" Src="~/website_MELVANIA/Tablienhe.ascx" %>
 <%@ Register TagPrefix="uc" TagName="didong" Src="~/website_MELVANIA/Tabdidong.ascx" %>
