@@ -5,7 +5,7 @@ cd "$(dirname "$0")/.."
 mkdir -p .run
 LC_ALL=de_DE.UTF-8 ./start.sh > .run/site.log 2>&1 & site=$!
 trap 'kill $site' EXIT
-url=http://127.0.0.1:8080/BTL_ASP
+url=http://127.0.0.1:8080
 for i in $(seq 180); do
     kill -0 $site 2>/dev/null || { cat .run/site.log; break; }
     curl -sf -o /dev/null $url/Admin/LoginUI.aspx && break

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeBehind="DefaultU.aspx.cs" Inherits="BingMapProjectBetaVersion.Default" %>
-<%@ Register TagPrefix="uc" TagName="huongdan" Src="~/website_MELVANIA/Tabhuongdan.ascx" %>
-<%@ Register TagPrefix="uc" TagName="lienhe" Src="~/website_MELVANIA/Tablienhe.ascx" %>
-<%@ Register TagPrefix="uc" TagName="didong" Src="~/website_MELVANIA/Tabdidong.ascx" %>
+<%@ Register TagPrefix="uc" TagName="huongdan" Src="~/Tabhuongdan.ascx" %>
+<%@ Register TagPrefix="uc" TagName="lienhe" Src="~/Tablienhe.ascx" %>
+<%@ Register TagPrefix="uc" TagName="didong" Src="~/Tabdidong.ascx" %>
 <!DOCTYPE html>
 <html>
 <head>
