@@ -169,8 +169,8 @@ namespace BingMapProjectBetaVersion
 
             string scriptTotal = "";
 
-            //If script CheckLookup is not empty....
-            string check = Session["CheckLookup"] as string;
+            //If script CheckLookUp is not empty....
+            string check = Session["CheckLookUp"] as string;
             if (check != "" && check != null)
             {
                 scriptTotal = line + script3 + temp + script33 + script3End + script4;
