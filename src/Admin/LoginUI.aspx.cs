@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using BingMapProjectBetaVersion.Admin;
 
 namespace BingMapProjectBetaVersion.Admin
 {
